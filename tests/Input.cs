@@ -1,6 +1,8 @@
 using System;
+using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
+using DSkin.DirectUI;
 
 namespace SkinEx.Tests
 {
@@ -11,6 +13,40 @@ namespace SkinEx.Tests
         {
             control.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null)
                 .Invoke(control, new object[] { e });
+        }
+
+        /// <summary>The pointer at the middle of a DUI control, in its host's coordinates.</summary>
+        static MouseEventArgs At(DuiBaseControl target, MouseButtons button)
+        {
+            Point p = new Point(target.Size.Width / 2, target.Size.Height / 2);
+            for (DuiBaseControl c = target; c != null; c = c.Parent)
+                p.Offset(c.Location);
+            return new MouseEventArgs(button, button == MouseButtons.None ? 0 : 1, p.X, p.Y, 0);
+        }
+
+        public static void Hover(Control host, DuiBaseControl target)
+        {
+            Send(host, "OnMouseMove", At(target, MouseButtons.None));
+        }
+
+        public static void Click(Control host, DuiBaseControl target)
+        {
+            Send(host, "OnMouseClick", At(target, MouseButtons.Left));
+        }
+
+        public static void Leave(Control host)
+        {
+            Send(host, "OnMouseLeave", EventArgs.Empty);
+        }
+
+        public static void Type(Control host, char key)
+        {
+            Send(host, "OnKeyPress", new KeyPressEventArgs(key));
+        }
+
+        public static object Field(object owner, string name)
+        {
+            return owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
         }
     }
 }
