@@ -86,5 +86,14 @@ namespace SkinEx.Tests
             Input.Leave(host);
             Assert.Same(Res.Search_n, icon.Image);
         }
+
+        [Fact]
+        public void UserAccountShowsAvatarNameAndMembershipFromTheResources()
+        {
+            var account = new UserAccount();
+            var pictures = Tool.GetControls<PictureBoxEx>(account);
+            Assert.Equal(new[] { new Size(16, 16), new Size(30, 30) }, pictures.Select(p => p.Image.Size).OrderBy(s => s.Width));
+            Assert.Equal("Demo", Tool.GetControls<LabelEx>(account).Single().Text);
+        }
     }
 }
