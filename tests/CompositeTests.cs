@@ -24,7 +24,8 @@ namespace SkinEx.Tests
                 var min = (DuiPictureBox)items[1];
                 var max = (DuiPictureBox)items[2];
                 var close = (DuiPictureBox)items[3];
-                Assert.True(items[0].Bounds.Right < min.Bounds.Left && min.Bounds.Right < max.Bounds.Left && max.Bounds.Right < close.Bounds.Left);
+                // Left to right, each 8 pixels after the one before: a 1-pixel divider, 15-pixel frames.
+                Assert.Equal(new[] { 8, 17, 40, 63 }, items.Select(i => i.Location.X));
 
                 Input.Hover(list, min);
                 Assert.Same(Input.Field(box, "min_h"), min.Image);
@@ -65,7 +66,8 @@ namespace SkinEx.Tests
             var placeholder = box.Controls.Single(c => c.Text == search.WateText);
             Assert.Equal(box.Size, placeholder.Size);
 
-            Input.Click(host, placeholder);
+            // The placeholder fills the box, so the click lands on it, inside the box.
+            Input.Click(host, box);
             Input.Type(host, 'a');
             Input.Type(host, 'b');
             Assert.Equal("ab", box.Text);

@@ -1,5 +1,4 @@
 using System;
-using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
 using DSkin.DirectUI;
@@ -15,13 +14,11 @@ namespace SkinEx.Tests
                 .Invoke(control, new object[] { e });
         }
 
-        /// <summary>The pointer at the middle of a DUI control, in its host's coordinates.</summary>
+        /// <summary>The pointer at the middle of one of the host's DUI controls.</summary>
         static MouseEventArgs At(DuiBaseControl target, MouseButtons button)
         {
-            Point p = new Point(target.Size.Width / 2, target.Size.Height / 2);
-            for (DuiBaseControl c = target; c != null; c = c.Parent)
-                p.Offset(c.Location);
-            return new MouseEventArgs(button, button == MouseButtons.None ? 0 : 1, p.X, p.Y, 0);
+            return new MouseEventArgs(button, button == MouseButtons.None ? 0 : 1,
+                target.Location.X + target.Size.Width / 2, target.Location.Y + target.Size.Height / 2, 0);
         }
 
         public static void Hover(Control host, DuiBaseControl target)

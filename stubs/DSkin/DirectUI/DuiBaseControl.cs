@@ -25,7 +25,7 @@ namespace DSkin.DirectUI
             Controls = new DuiControlCollection(this);
         }
 
-        public DuiBaseControl Parent { get; internal set; }
+        internal DuiBaseControl Parent { get; set; }
         /// <summary>The window control that hosts this tree; set on the root only.</summary>
         internal DSkinBaseControl Host { get; set; }
         public DuiControlCollection Controls { get; }
@@ -44,7 +44,7 @@ namespace DSkin.DirectUI
         public Padding Margin { get { return margin; } set { margin = value; Changed(); } }
         public Point Location { get { return location; } set { location = value; Changed(); } }
         public Size Size { get { return size; } set { size = value; Changed(); } }
-        public Rectangle Bounds { get { return new Rectangle(location, size); } }
+        internal Rectangle Bounds { get { return new Rectangle(location, size); } }
 
         public string Text
         {
@@ -144,7 +144,7 @@ namespace DSkin.DirectUI
 
     public class DuiControlEventArgs : EventArgs
     {
-        public DuiControlEventArgs(DuiBaseControl control)
+        internal DuiControlEventArgs(DuiBaseControl control)
         {
             Control = control;
         }

@@ -8,7 +8,7 @@ namespace DSkin.Framework
     {
         private readonly DuiBaseControl owner;
 
-        public DuiControlCollection(DuiBaseControl owner)
+        internal DuiControlCollection(DuiBaseControl owner)
         {
             this.owner = owner;
         }
