@@ -86,7 +86,7 @@ namespace DSkin.DirectUI
         }
 
         /// <summary>Lays the whole tree out again and repaints its host, if it has one.</summary>
-        protected void Changed()
+        internal void Changed()
         {
             DuiBaseControl root = this;
             while (root.Parent != null) root = root.Parent;
