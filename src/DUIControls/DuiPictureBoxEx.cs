@@ -19,11 +19,11 @@ namespace SkinEx.DUIControls
             get { return _hoverImage; }
             set { _hoverImage = value; }
         }
-        private Image _nromal;
+        private Image _normalImage;
         /// <summary>
         /// 常规图片
         /// </summary>
-        public Image NormalImage { get { return _nromal; } set { _nromal = value; Image = value; } }
+        public Image NormalImage { get { return _normalImage; } set { _normalImage = value; Image = value; } }
 
 
         /// <summary>
