@@ -19,17 +19,17 @@ namespace SkinEx
         /// <param name="x">x</param>
         /// <param name="y">y</param>
         /// <param name="width">宽度</param>
-        /// <param name="heigth">高度</param>
+        /// <param name="height">高度</param>
         /// <returns></returns>
-        public static Image CutImage(Image img, int x, int y, int width, int heigth)
+        public static Image CutImage(Image img, int x, int y, int width, int height)
         {
             // 图片宽度和高度
             int _width = img.Width;
+            int _height = img.Height;
+            // 判断抠图坐标位置是否超过图片大小
             // Frame coordinates outside the image return the source image itself, not a copy, so
             // callers must not dispose the result in that case.
-            int _heigth = img.Height;
-            // 判断抠图坐标位置是否超过图片大小
-            if (x >= _width || y >= _heigth)
+            if (x >= _width || y >= _height)
             {
                 return img;
             }
@@ -42,19 +42,19 @@ namespace SkinEx
                     // sheet, x=20 and width=20 give a width of 10.
                     width = _width - x;
                 }
-                if (y + heigth > _heigth)
+                if (y + height > _height)
                 {
-                    heigth = _heigth - y;
+                    height = _height - y;
                 }
 
                 try
                 {
                     // Any failure, such as a zero-size frame, returns null instead of throwing.
                     // Otherwise the new bitmap belongs to the caller.
-                    Bitmap myBitmap = new Bitmap(width, heigth, PixelFormat.Format32bppArgb);
+                    Bitmap myBitmap = new Bitmap(width, height, PixelFormat.Format32bppArgb);
                     using (Graphics gp = Graphics.FromImage(myBitmap))
                     {
-                        gp.DrawImage(img, new Rectangle(0, 0, width, heigth), new Rectangle(x, y, width, heigth), GraphicsUnit.Pixel);
+                        gp.DrawImage(img, new Rectangle(0, 0, width, height), new Rectangle(x, y, width, height), GraphicsUnit.Pixel);
                     }
                     return myBitmap;
                 }
