@@ -45,13 +45,12 @@ namespace SkinEx.Controls
             // run time.
             BackColor = Color.Transparent;
             // A 1x15 silver bar that acts as a divider before the buttons.
-            DuiLabelEx t = new DuiLabelEx()
+            DuiLabelEx divider = new DuiLabelEx()
             {
                 BackColor = Color.Silver,
                 Size = new Size(1, 15),
                 Margin = new Padding(8, 0, 0, 0),
             };
-            // The max button is kept in a field so ParentChange can swap its image later.
             min = new DuiPictureBoxEx()
             {
                 Image = min_n,
@@ -60,6 +59,7 @@ namespace SkinEx.Controls
             min.MouseEnter += (ss, ee) => min.Image = min_h;
             min.MouseLeave += (ss, ee) => min.Image = min_n;
             min.MouseClick += (ss, ee) => { MinClick?.Invoke(this, e); };
+            // The max button is kept in a field so ParentChange can swap its image later.
             max = new DuiPictureBoxEx()
             {
                 Image = max_n,
@@ -114,7 +114,7 @@ namespace SkinEx.Controls
             close.MouseClick += (ss, ee) => { CloseClick?.Invoke(this, e); };
             // Items appear in the order added: divider, minimise, maximise, close.
             listBoxEx1.Items.AddRange(new DSkin.DirectUI.DuiBaseControl[]{
-                    t, min, max, close
+                    divider, min, max, close
                 });
         }
 
